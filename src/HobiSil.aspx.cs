@@ -1,0 +1,19 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using WebApplication1.DataSet1TableAdapters;
+
+namespace WebApplication1
+{
+    public partial class HobiSil : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            int dgr = Convert.ToInt16(Request.QueryString["ID"]);
+            Hobiler_tblTableAdapter hbl = new Hobiler_tblTableAdapter();
+            hbl.HobiSil(Convert.ToInt16(dgr));
+            Response.Redirect("Hobiler.aspx");
+        }
+    }
+}

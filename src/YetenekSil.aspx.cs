@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using WebApplication1.DataSet1TableAdapters;
+
+namespace WebApplication1
+{
+    public partial class YetenekSil : Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            int dgr = Convert.ToInt16(Request.QueryString["ID"]);
+            Yetenekler_tblTableAdapter ytn = new Yetenekler_tblTableAdapter();
+            ytn.YetenekSil(Convert.ToInt16(dgr));
+            Response.Redirect("yetenek.aspx");
+
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace WebApplication1
+{
+    public partial class yetenek
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm Form1;
+
+        protected global::System.Web.UI.WebControls.Repeater Repeater1;
+
+        protected global::System.Web.UI.WebControls.HyperLink HyperLink3;
+    }
+}
