@@ -1,0 +1,7 @@
+CREATE TABLE admin (ID INTEGER PRIMARY KEY, kullanıcı TEXT, Şifre TEXT);
+CREATE TABLE Hakkimda_tbl (ID INTEGER PRIMARY KEY, AdSoyad TEXT, Adres TEXT, Mail TEXT, Telefon TEXT, Aciklama TEXT);
+CREATE TABLE Deneyim_tbl (ID INTEGER PRIMARY KEY, Baslik TEXT, AltBaslik TEXT, Aciklama TEXT, Tarih TEXT);
+CREATE TABLE Egitim_tbl (ID INTEGER PRIMARY KEY, Baslik TEXT, AltBaslik TEXT, Aciklama TEXT, Tarih TEXT);
+CREATE TABLE Sertifika_tbl (ID INTEGER PRIMARY KEY, Sertifika TEXT);
+CREATE TABLE Hobiler_tbl (ID INTEGER PRIMARY KEY, Hobi TEXT);
+CREATE TABLE Yetenekler_tbl (ID INTEGER PRIMARY KEY, Yetenek TEXT);
