@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="WebApplication1.AdminDeneyimSil" %>
