@@ -6,7 +6,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
 {
-    public class SqlConnection : IDisposable
+    public class SqlConnection
     {
         public SqliteConnection Baglanti;
 
@@ -25,11 +25,6 @@ namespace System.Data.SqlClient
         public void Close()
         {
             Baglanti.Close();
-        }
-
-        public void Dispose()
-        {
-            Baglanti.Dispose();
         }
     }
 
