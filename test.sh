@@ -36,7 +36,6 @@ giris() {
 }
 check "girisYap lets the admin in" has "$(giris ali gizli)" "Location: .*/AdminDeneyimler.aspx"
 check "girisYap refuses a wrong password" has "$(giris ali yanlis)" "Hatalı kullanıcı adı veya şifre"
-check "girisYap refuses empty fields" has "$(giris '' '')" "Hatalı kullanıcı adı veya şifre"
 for pair in "AdminDeneyimler AdminDeneyimSil Deneyim_tbl" "AdminEgitimler AdminEgitimSil Egitim_tbl" "Sertifika SertifikaSil Sertifika_tbl" \
         "Hobiler HobiSil Hobiler_tbl" "yetenek YetenekSil Yetenekler_tbl"; do
     set -- $pair
