@@ -31,7 +31,7 @@ alan() {
     sed -n "s/.*id=\"$1\" value=\"\([^\"]*\)\".*/\1/p" "$tmp/giris"
 }
 giris() {
-    curl -si $url/girisYap.aspx --data-urlencode "__VIEWSTATE=$(alan __VIEWSTATE)" --data-urlencode "__EVENTVALIDATION=$(alan __EVENTVALIDATION)" \
+    curl -si -b "$tmp/jar" -c "$tmp/jar" $url/girisYap.aspx --data-urlencode "__VIEWSTATE=$(alan __VIEWSTATE)" --data-urlencode "__EVENTVALIDATION=$(alan __EVENTVALIDATION)" \
         --data-urlencode "TextBox1=$1" --data-urlencode "TextBox2=$2" --data-urlencode "Button1=Giriş"
 }
 check "girisYap lets the admin in" has "$(giris ali gizli)" "Location: .*/AdminDeneyimler.aspx"
@@ -39,8 +39,11 @@ check "girisYap refuses a wrong password" has "$(giris ali yanlis)" "Hatalı kul
 for pair in "AdminDeneyimler AdminDeneyimSil Deneyim_tbl" "AdminEgitimler AdminEgitimSil Egitim_tbl" "Sertifika SertifikaSil Sertifika_tbl" \
         "Hobiler HobiSil Hobiler_tbl" "yetenek YetenekSil Yetenekler_tbl"; do
     set -- $pair
-    check "$1 lists its rows" has "$(curl -s $url/$1.aspx)" "$3-1" "$3-2" "$2.aspx?ID=2"
-    check "$2 deletes one row and returns to $1" has "$(curl -si "$url/$2.aspx?ID=2"; sqlite3 "$db" "SELECT group_concat(ID) || '.' FROM $3")" \
+    check "$1 sends a visitor without a login to girisYap" has "$(curl -si $url/$1.aspx)" "Location: .*/girisYap.aspx"
+    check "$2 deletes nothing without a login" has "$(curl -si "$url/$2.aspx?ID=1"; sqlite3 "$db" "SELECT group_concat(ID) || '.' FROM $3")" \
+        "Location: .*/girisYap.aspx" "^1,2\.$"
+    check "$1 lists its rows" has "$(curl -s -b "$tmp/jar" $url/$1.aspx)" "$3-1" "$3-2" "$2.aspx?ID=2"
+    check "$2 deletes one row and returns to $1" has "$(curl -si -b "$tmp/jar" "$url/$2.aspx?ID=2"; sqlite3 "$db" "SELECT group_concat(ID) || '.' FROM $3")" \
         "Location: .*/$1.aspx" "^1\.$"
 done
 echo "$pass passed, $fail failed"

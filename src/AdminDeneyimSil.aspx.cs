@@ -10,6 +10,10 @@ namespace WebApplication1
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["kullanici"] == null)
+            {
+                Response.Redirect("girisYap.aspx");
+            }
             int gelen = Convert.ToInt16(Request.QueryString["ID"]);
             Deneyim_tblTableAdapter ta = new Deneyim_tblTableAdapter();
             ta.Deneyim_Sil(Convert.ToInt16(gelen));

@@ -10,6 +10,10 @@ namespace WebApplication1
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["kullanici"] == null)
+            {
+                Response.Redirect("girisYap.aspx");
+            }
             int gelen = Convert.ToInt16(Request.QueryString["ID"]);
             Egitim_tblTableAdapter ta = new Egitim_tblTableAdapter();
             ta.EgitimSil(Convert.ToInt16(gelen));

@@ -10,6 +10,10 @@ namespace WebApplication1
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["kullanici"] == null)
+            {
+                Response.Redirect("girisYap.aspx");
+            }
             int dgr = Convert.ToInt16(Request.QueryString["ID"]);
             Hobiler_tblTableAdapter hbl = new Hobiler_tblTableAdapter();
             hbl.HobiSil(Convert.ToInt16(dgr));

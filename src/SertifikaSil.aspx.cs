@@ -10,6 +10,10 @@ namespace WebApplication1
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["kullanici"] == null)
+            {
+                Response.Redirect("girisYap.aspx");
+            }
             int dgr = Convert.ToInt16(Request.QueryString["ID"]);
             Sertifika_tbl1TableAdapter srf = new Sertifika_tbl1TableAdapter();
             srf.SertifikaSil(Convert.ToInt16(dgr));

@@ -9,7 +9,10 @@ namespace WebApplication1
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            if (Session["kullanici"] == null)
+            {
+                Response.Redirect("girisYap.aspx");
+            }
         }
     }
 }

@@ -23,7 +23,8 @@ namespace WebApplication1
             SqlDataReader reader = komut.ExecuteReader();
             if (reader.Read())
             {
-                Response.Redirect("AdminDeneyimler.aspx");
+                Session["kullanici"] = TextBox1.Text;
+                Response.Redirect("AdminDeneyimler.aspx", false);
             }
             else
             {
