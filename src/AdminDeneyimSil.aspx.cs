@@ -16,7 +16,7 @@ namespace WebApplication1
             }
             int gelen = Convert.ToInt16(Request.QueryString["ID"]);
             Deneyim_tblTableAdapter ta = new Deneyim_tblTableAdapter();
-            ta.Deneyim_Sil(Convert.ToInt16(gelen));
+            ta.Deneyim_Sil(gelen);
             Response.Redirect("AdminDeneyimler.aspx");
         }
     }

@@ -16,7 +16,7 @@ namespace WebApplication1
             }
             int gelen = Convert.ToInt16(Request.QueryString["ID"]);
             Egitim_tblTableAdapter ta = new Egitim_tblTableAdapter();
-            ta.EgitimSil(Convert.ToInt16(gelen));
+            ta.EgitimSil(gelen);
             Response.Redirect("AdminEgitimler.aspx");
         }
     }

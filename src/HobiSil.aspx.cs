@@ -16,7 +16,7 @@ namespace WebApplication1
             }
             int dgr = Convert.ToInt16(Request.QueryString["ID"]);
             Hobiler_tblTableAdapter hbl = new Hobiler_tblTableAdapter();
-            hbl.HobiSil(Convert.ToInt16(dgr));
+            hbl.HobiSil(dgr);
             Response.Redirect("Hobiler.aspx");
         }
     }

@@ -16,7 +16,7 @@ namespace WebApplication1
             }
             int dgr = Convert.ToInt16(Request.QueryString["ID"]);
             Sertifika_tbl1TableAdapter srf = new Sertifika_tbl1TableAdapter();
-            srf.SertifikaSil(Convert.ToInt16(dgr));
+            srf.SertifikaSil(dgr);
             Response.Redirect("Sertifika.aspx");
 
         }

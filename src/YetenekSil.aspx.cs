@@ -16,7 +16,7 @@ namespace WebApplication1
             }
             int dgr = Convert.ToInt16(Request.QueryString["ID"]);
             Yetenekler_tblTableAdapter ytn = new Yetenekler_tblTableAdapter();
-            ytn.YetenekSil(Convert.ToInt16(dgr));
+            ytn.YetenekSil(dgr);
             Response.Redirect("yetenek.aspx");
 
         }
